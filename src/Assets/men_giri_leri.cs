@@ -3,6 +3,8 @@ using System;
 [Serializable]
 public partial class menügirişleri : UnityEngine.MonoBehaviour
 {
+    public UnityEngine.GameObject sollalio, SES, isik, loaddd;
+
     public virtual void playbutonu()
     {
         UnityEngine.Application.LoadLevel(2);
